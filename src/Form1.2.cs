@@ -497,5 +497,69 @@ namespace sprintlabel
 
         }
 
+        /// <summary>
+        /// Draws the plate that is on screen (panel_Rainbow for layouts 0 to 4, panel_Tricolor for 5,
+        /// panel_Tricolor2 for 6) at the top left of the page's margins, scaled down to the margin
+        /// width when it is wider.
+        /// </summary>
+        private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            Panel targa = panel_Rainbow;
+            if (cb_layout.SelectedIndex == 5)
+                targa = panel_Tricolor;
+            if (cb_layout.SelectedIndex == 6)
+                targa = panel_Tricolor2;
+
+            using (Bitmap immagine = new Bitmap(targa.Width, targa.Height))
+            {
+                DisegnaControllo(targa, immagine, Point.Empty);
+                float scala = Math.Min(1F, (float)e.MarginBounds.Width / immagine.Width);
+                e.Graphics.DrawImage(immagine, e.MarginBounds.Left, e.MarginBounds.Top, immagine.Width * scala, immagine.Height * scala);
+            }
+        }
+
+        /// <summary>
+        /// Control.DrawToBitmap of the control at origine. Mono's DrawToBitmap paints the control
+        /// alone, so there the visible children are drawn after it, bottom of the z-order first.
+        /// </summary>
+        private void DisegnaControllo(Control ctrl, Bitmap immagine, Point origine)
+        {
+            ctrl.DrawToBitmap(immagine, new Rectangle(origine, ctrl.Size));
+            if (Type.GetType("Mono.Runtime") == null)
+                return;
+            for (int i = ctrl.Controls.Count - 1; i >= 0; i--)
+                if (ctrl.Controls[i].Visible)
+                    DisegnaControllo(ctrl.Controls[i], immagine, new Point(origine.X + ctrl.Controls[i].Left, origine.Y + ctrl.Controls[i].Top));
+        }
+
+        private void foglioA4ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            printDocument1.DefaultPageSettings.PaperSize = new PaperSize("A4", 827, 1169);
+            foglioA4ToolStripMenuItem.Checked = true;
+            foglioA5ToolStripMenuItem.Checked = false;
+        }
+
+        private void foglioA5ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            printDocument1.DefaultPageSettings.PaperSize = new PaperSize("A5", 583, 827);
+            foglioA4ToolStripMenuItem.Checked = false;
+            foglioA5ToolStripMenuItem.Checked = true;
+        }
+
+        private void anteprimaStampa_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            PrintPreviewDialog anteprima = new PrintPreviewDialog();
+            anteprima.Document = printDocument1;
+            anteprima.ShowDialog();
+        }
+
+        private void Stampa_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            PrintDialog stampa = new PrintDialog();
+            stampa.Document = printDocument1;
+            if (stampa.ShowDialog() == DialogResult.OK)
+                printDocument1.Print();
+        }
+
     }
 }

@@ -10,6 +10,19 @@ namespace sprintlabel
 	public partial class Form1 : Form
 	{		
 		
+		public Form1()
+		{
+			InitializeComponent();
+			// Logo vuoto finché l'utente non ne sceglie uno: Salva lo salva comunque.
+			Bitmap logo = new Bitmap(pl_logoRainbow.Width, pl_logoRainbow.Height);
+			using (Graphics g = Graphics.FromImage(logo))
+				g.Clear(Color.White);
+			pl_logoRainbow.BackgroundImage = logo;
+			// Targa standard in italiano.
+			cb_layout.SelectedIndex = 0;
+			btn_lingua_italiano_Click(this, EventArgs.Empty);
+		}
+		
 		/// <summary>
 		/// Fits the caption font to the label box whenever the text changes. The label's size stays
 		/// fixed and only the font size moves, in steps of 0.1 point. Example: a 200x40 box whose

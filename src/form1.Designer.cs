@@ -187,6 +187,79 @@ namespace sprintlabel
 
         }
 
+        private string[] nomeCtrl; // righe nome#valore della targa
+        private int LunghezzaFile;
+        private string fl; // file della targa in uso
+
+        private void CaricaElencoCtrl()
+        {
+            // un controllo con nome per riga, cercato in tutti i contenitori, dei tipi che ApriFile rilegge
+            System.Collections.Generic.List<string> elenco = new System.Collections.Generic.List<string>();
+            System.Collections.Generic.Queue<Control> daVedere = new System.Collections.Generic.Queue<Control>();
+            daVedere.Enqueue(this);
+            while (daVedere.Count > 0)
+            {
+                Control ctrl = daVedere.Dequeue();
+                foreach (Control figlio in ctrl.Controls)
+                    daVedere.Enqueue(figlio);
+                if (ctrl.Name == "")
+                    continue;
+                switch (ctrl.GetType().Name)
+                {
+                    case "TextBox":
+                        elenco.Add(ctrl.Name + "#" + ctrl.Text);
+                        break;
+                    case "ComboBox":
+                        elenco.Add(ctrl.Name + "#" + ((ComboBox)ctrl).SelectedIndex);
+                        break;
+                    case "CheckBox":
+                        elenco.Add(ctrl.Name + "#" + ((CheckBox)ctrl).Checked);
+                        break;
+                    case "RadioButton":
+                        elenco.Add(ctrl.Name + "#" + ((RadioButton)ctrl).Checked);
+                        break;
+                }
+            }
+            nomeCtrl = elenco.ToArray();
+        }
+
+        private void CaricaElencoCtrl(String flName)
+        {
+            nomeCtrl = File.ReadAllLines(flName);
+            LunghezzaFile = nomeCtrl.Length;
+        }
+
+        private void Apri()
+        {
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            openFileDialog1.Filter = "File SelvoVan(*.slb)|*.slb";
+            openFileDialog1.Title = "Apri File";
+
+            if (openFileDialog1.ShowDialog().Equals(DialogResult.OK))
+            {
+                ApriFile(openFileDialog1.FileName);
+                fl = openFileDialog1.FileName;
+                // il logo che Salva ha scritto per questo file
+                string logo = "c:\\Project-sprintlabel\\" + Path.GetFileNameWithoutExtension(fl) + ".Jpeg";
+                if (File.Exists(logo))
+                    using (Image img = Image.FromFile(logo))
+                        pl_logoRainbow.BackgroundImage = new Bitmap(img);
+                stato_lingua_apri();
+                stato_layout_apri();
+                location_size_componenti();
+            }
+        }
+
+        private void pl_logoRainbow_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            openFileDialog1.Filter = "Immagini (*.jpg;*.jpeg;*.png;*.gif;*.tif;*.tiff)|*.jpg;*.jpeg;*.png;*.gif;*.tif;*.tiff";
+
+            if (openFileDialog1.ShowDialog().Equals(DialogResult.OK))
+                using (Image img = Image.FromFile(openFileDialog1.FileName))
+                    pl_logoRainbow.BackgroundImage = new Bitmap(img);
+        }
+
 
         private void txt_Campo1_TextChanged(object sender, EventArgs e)
         {
@@ -547,11 +620,21 @@ namespace sprintlabel
                 cb_lingua.SelectedIndex = 5;
             if (cb_lingua2.SelectedIndex == 6)
                 cb_lingua.SelectedIndex = 6;
+            if (cb_lingua2.SelectedIndex == 7)
+                cb_lingua.SelectedIndex = 7;
+            if (cb_lingua2.SelectedIndex == 8)
+                cb_lingua.SelectedIndex = 8;
+            if (cb_lingua2.SelectedIndex == 9)
+                cb_lingua.SelectedIndex = 9;
+            if (cb_lingua2.SelectedIndex == 10)
+                cb_lingua.SelectedIndex = 10;
+            if (cb_lingua2.SelectedIndex == 11)
+                cb_lingua.SelectedIndex = 11;
         }
 
         private void cb_lingua_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            cb_lingua2.SelectedIndex = cb_lingua.SelectedIndex;
         }
 
  //////////
@@ -680,6 +763,13 @@ namespace sprintlabel
 
 
         ////// menu  muove form /////////////////
+
+        private Point MouseDownLocation;
+
+        private void image_grid_MouseDown(object sender, MouseEventArgs e)
+        {
+            MouseDownLocation = e.Location;
+        }
 
         private void image_grid_MouseMove_1(object sender, MouseEventArgs e)
 
