@@ -550,6 +550,7 @@ namespace sprintlabel
         {
             PrintPreviewDialog anteprima = new PrintPreviewDialog();
             anteprima.Document = printDocument1;
+            printDocument1.PrintController = new StandardPrintController();
             anteprima.ShowDialog();
         }
 
@@ -557,6 +558,7 @@ namespace sprintlabel
         {
             PrintDialog stampa = new PrintDialog();
             stampa.Document = printDocument1;
+            printDocument1.PrintController = new StandardPrintController();
             if (stampa.ShowDialog() == DialogResult.OK)
                 printDocument1.Print();
         }

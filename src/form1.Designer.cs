@@ -551,6 +551,12 @@ namespace sprintlabel
                 pl_persone.Visible = true;
                 location_size_componenti();
             }
+            // Refit the five rows to their boxes in the layout's font.
+            lbl_Campo1_Rainbow_TextChanged(this, EventArgs.Empty);
+            lbl_Campo1_1_Rainbow_TextChanged_1(this, EventArgs.Empty);
+            lbl_Campo2_Rainbow_TextChanged(this, EventArgs.Empty);
+            lbl_Campo2_1_Rainbow_TextChanged(this, EventArgs.Empty);
+            lbl_Campo3_Rainbow_TextChanged(this, EventArgs.Empty);
             if (cb_layout.SelectedIndex == 5)
             {
                 Layout_tricolor();

@@ -91,11 +91,35 @@ namespace sprintlabel.Tests
                         Assert.Equal(i != 2, w.Ctrl<Panel>("pl_logoRainbow").Visible);
                         Assert.Equal(i != 3, w.Ctrl<Label>("lbl_Campo1_Rainbow").Visible);
                     }
+                    if (i == 1 || i == 4)
+                        // the layout's own font is fitted again: each row fits its box and shows
+                        foreach (string riga in new[] { "lbl_Campo1_Rainbow", "lbl_Campo1_1_Rainbow", "lbl_Campo2_Rainbow", "lbl_Campo2_1_Rainbow", "lbl_Campo3_Rainbow" })
+                        {
+                            Label etichetta = w.Ctrl<Label>(riga);
+                            Size misura = TextRenderer.MeasureText(etichetta.Text, etichetta.Font);
+                            Assert.True(misura.Width <= etichetta.Width && misura.Height <= etichetta.Height, riga);
+                            Assert.True(Scuri(etichetta) > 0, riga);
+                        }
                     if (i == 2)
                         Assert.Equal(new Point(10, 4), w.Ctrl<Label>("lbl_Campo1_Rainbow").Location);
                     if (i == 3)
                         Assert.Equal(new Size(600, 200), w.Ctrl<Panel>("pl_logoRainbow").Size);
                 }
+            }
+        }
+
+        /// <summary>The dark pixels that a control paints.</summary>
+        static int Scuri(Control ctrl)
+        {
+            using (Bitmap immagine = new Bitmap(ctrl.Width, ctrl.Height))
+            {
+                ctrl.DrawToBitmap(immagine, new Rectangle(Point.Empty, ctrl.Size));
+                int scuri = 0;
+                for (int x = 0; x < immagine.Width; x++)
+                    for (int y = 0; y < immagine.Height; y++)
+                        if (immagine.GetPixel(x, y).GetBrightness() < 0.6f)
+                            scuri++;
+                return scuri;
             }
         }
 

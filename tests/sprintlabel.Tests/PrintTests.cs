@@ -1,6 +1,11 @@
+using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -47,6 +52,25 @@ namespace sprintlabel.Tests
                 Assert.True(Simile(Color.DodgerBlue, foglio.GetPixel(100 + (int)(9 * scala), striscia)));
                 Assert.True(Simile(Color.DodgerBlue, foglio.GetPixel(100 + (int)(704 * scala), striscia)));
                 Assert.True(Simile(Color.White, foglio.GetPixel(490, striscia)));
+            }
+        }
+
+        [Fact]
+        public void AfterAPreviewPrintReachesThePrinter()
+        {
+            string cartella = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            DateTime inizio = DateTime.Now;
+            using (Finestra w = new Finestra())
+            {
+                Finestra.Rispondi(anteprima => { Application.DoEvents(); anteprima.Close(); }, Finestra.Ok);
+                w.Voce("anteprimaStampa_ToolStripMenuItem").PerformClick();
+                w.Voce("Stampa_ToolStripMenuItem").PerformClick();
+            }
+            Stopwatch attesa = Stopwatch.StartNew();
+            while (!(Directory.Exists(cartella) && new DirectoryInfo(cartella).GetFiles("*.pdf").Any(f => f.LastWriteTime >= inizio && f.Length > 0)))
+            {
+                Assert.True(attesa.Elapsed.TotalSeconds < 30, "no new PDF in " + cartella);
+                Thread.Sleep(500);
             }
         }
 
