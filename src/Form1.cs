@@ -585,31 +585,31 @@ namespace sprintlabel
 			//ucraino
 			private void btn_lingua_ucraino_Click(object sender, EventArgs e)
 			{
-				// Ukrainian uses index 6. Its second caption is much longer than the Latin ones,
+				// Ukrainian uses index 6. Its load caption is much longer than the Latin ones,
 				// so the font fit shrinks it further.
 				cb_lingua.SelectedIndex = 6;
 					 //ritorno alla posizione originaria.
 				 	location_size_componenti();
-				 	txt_Campo1.Text = "Місткість";
+				 	txt_Campo1.Text = "Вантажопідйомність";
 					txt_Campo1_1.Text = "480";
-					txt_Campo2.Text = "Вантажопідйомність";
+					txt_Campo2.Text = "Місткість";
 					txt_Campo2_1.Text = "6";
 					txt_Campo3.Text = "Зав.ном.";
 					txt_Campo3_1.Text = "0001";
 					txt_Campo4.Text = "Дітям до 12 років слід використовувати ліфт тільки в супроводі дорослих";
 					txt_Campo5.Text = "www.dravovik.example";					
 					//tricolor1
-					txt_Campo1_Tricolor.Text = "Місткість";
+					txt_Campo1_Tricolor.Text = "Вантажопідйомність";
 					txt_Campo1_1_Tricolor.Text = "480Kg";
-					txt_Campo2_Tricolor.Text = "Вантажопідйомність";
+					txt_Campo2_Tricolor.Text = "Місткість";
 					txt_Campo2_1_Tricolor.Text = "6 P.";
 					txt_Campo3_Tricolor.Text = "Зав.ном.";
 					txt_Campo3_1_Tricolor.Text = "00001";
 					txt_Campo4_Tricolor.Text = "Дітям до 12 років слід використовувати ліфт тільки в супроводі дорослих";
 					//tricolor2
-					txt_Campo1_Tricolor2.Text = "Місткість";
+					txt_Campo1_Tricolor2.Text = "Вантажопідйомність";
 					txt_Campo1_1_Tricolor2.Text = "480Kg";
-					txt_Campo2_Tricolor2.Text = "Вантажопідйомність";
+					txt_Campo2_Tricolor2.Text = "Місткість";
 					txt_Campo2_1_Tricolor2.Text = "6 P.";
 					txt_Campo3_Tricolor2.Text = "Зав.ном.";
 					txt_Campo3_1_Tricolor2.Text = "00001";
@@ -642,26 +642,26 @@ namespace sprintlabel
 				cb_lingua.SelectedIndex = 7;
 					 //ritorno alla posizione originaria.
 				 	location_size_componenti();
-				 	txt_Campo1.Text = "Вместимость";
+				 	txt_Campo1.Text = "Грузоподъемность";
 					txt_Campo1_1.Text = "480";
-					txt_Campo2.Text = "Грузоподъемность";
+					txt_Campo2.Text = "Вместимость";
 					txt_Campo2_1.Text = "6";
 					txt_Campo3.Text = "Зав.ном.";
 					txt_Campo3_1.Text = "0001";
 					txt_Campo4.Text = "Дети до 12 лет должны использовать лифт только в сопровождении взрослых";
 					txt_Campo5.Text = "www.dravovik.example";					
 					//tricolor1
-					txt_Campo1_Tricolor.Text = "Вместимость";
+					txt_Campo1_Tricolor.Text = "Грузоподъемность";
 					txt_Campo1_1_Tricolor.Text = "480Kg";
-					txt_Campo2_Tricolor.Text = "Грузоподъемность";
+					txt_Campo2_Tricolor.Text = "Вместимость";
 					txt_Campo2_1_Tricolor.Text = "6 P.";
 					txt_Campo3_Tricolor.Text = "Зав.ном.";
 					txt_Campo3_1_Tricolor.Text = "00001";
 					txt_Campo4_Tricolor.Text = "Дети до 12 лет должны использовать лифт только в сопровождении взрослых";
 					//tricolor2
-					txt_Campo1_Tricolor2.Text = "Вместимость";
+					txt_Campo1_Tricolor2.Text = "Грузоподъемность";
 					txt_Campo1_1_Tricolor2.Text = "480Kg";
-					txt_Campo2_Tricolor2.Text = "Грузоподъемность";
+					txt_Campo2_Tricolor2.Text = "Вместимость";
 					txt_Campo2_1_Tricolor2.Text = "6 P.";
 					txt_Campo3_Tricolor2.Text = "Зав.ном.";
 					txt_Campo3_1_Tricolor2.Text = "00001";

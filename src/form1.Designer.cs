@@ -132,7 +132,8 @@ namespace sprintlabel
 
             {
 
-                SalvaFile(saveFileDialog1.FileName);
+                if (!SalvaFile(saveFileDialog1.FileName))
+                    return;
 
                 fl = saveFileDialog1.FileName;
                 string nome_fileP = Path.GetFileNameWithoutExtension(saveFileDialog1.FileName);
@@ -152,7 +153,7 @@ namespace sprintlabel
 
         }
 
-        private void SalvaFile(String flName)
+        private bool SalvaFile(String flName)
 
         {
 
@@ -174,7 +175,7 @@ namespace sprintlabel
 
                 outFile.Close();
                 
-
+                return true;
             }
 
             catch (System.Exception e)
@@ -182,7 +183,7 @@ namespace sprintlabel
             {
 
                 System.Windows.Forms.MessageBox.Show(e.Message);
-
+                return false;
             }
 
         }
@@ -655,7 +656,7 @@ namespace sprintlabel
             if (cd.ShowDialog() == DialogResult.OK)
             {               
                 
-                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3)
+                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3 || cb_layout.SelectedIndex == 4)
                      lbl_Campo1_Rainbow.ForeColor = cd.Color;
                 if (cb_layout.SelectedIndex == 5)                   
                        txt_Campo1_Tricolor.ForeColor = cd.Color;
@@ -671,7 +672,7 @@ namespace sprintlabel
            
             if (cd.ShowDialog() == DialogResult.OK)
             {
-                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3)
+                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3 || cb_layout.SelectedIndex == 4)
                     lbl_Campo1_1_Rainbow.ForeColor = cd.Color;
                 if (cb_layout.SelectedIndex == 5)
                     txt_Campo1_1_Tricolor.ForeColor = cd.Color;
@@ -687,7 +688,7 @@ namespace sprintlabel
 
             if (cd.ShowDialog() == DialogResult.OK)
             {
-                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3)
+                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3 || cb_layout.SelectedIndex == 4)
                     lbl_Campo2_Rainbow.ForeColor = cd.Color;
                 if (cb_layout.SelectedIndex == 5)
                     txt_Campo2_Tricolor.ForeColor = cd.Color;
@@ -703,7 +704,7 @@ namespace sprintlabel
 
             if (cd.ShowDialog() == DialogResult.OK)
             {
-                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3)
+                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3 || cb_layout.SelectedIndex == 4)
                     lbl_Campo2_1_Rainbow.ForeColor = cd.Color;
                 if (cb_layout.SelectedIndex == 5)
                     txt_Campo2_1_Tricolor.ForeColor = cd.Color;
@@ -719,7 +720,7 @@ namespace sprintlabel
 
             if (cd.ShowDialog() == DialogResult.OK)
             {
-                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3)
+                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3 || cb_layout.SelectedIndex == 4)
                     lbl_Campo3_Rainbow.ForeColor = cd.Color;
                 if (cb_layout.SelectedIndex == 5)
                     txt_Campo3_Tricolor.ForeColor = cd.Color;
@@ -735,7 +736,7 @@ namespace sprintlabel
 
             if (cd.ShowDialog() == DialogResult.OK)
             {
-                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3)
+                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3 || cb_layout.SelectedIndex == 4)
                     lbl_Campo4_Rainbow.ForeColor = cd.Color;
                 if (cb_layout.SelectedIndex == 5)
                     txt_Campo4_Tricolor.ForeColor = cd.Color;
@@ -750,7 +751,7 @@ namespace sprintlabel
 
             if (cd.ShowDialog() == DialogResult.OK)
             {
-                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3)
+                if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2 || cb_layout.SelectedIndex == 3 || cb_layout.SelectedIndex == 4)
                     pl_avviso1__Rainbow.BackColor = cd.Color;
                 if (cb_layout.SelectedIndex == 5)
                     pl_avviso1__Tricolor.BackColor = cd.Color;

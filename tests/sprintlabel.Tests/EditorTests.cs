@@ -139,6 +139,9 @@ namespace sprintlabel.Tests
                     Assert.Equal(w.Ctrl<TextBox>("txt_Campo1").Text, campo1.Text);
                     Assert.Equal(i == 8, campo1.Left > valore1.Left);
                     Assert.Equal(i == 8 ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft, campo1.TextAlign);
+                    // the load caption stands beside the kg value, the capacity beside the persons
+                    if (i == 6 || i == 7)
+                        Assert.Equal(i == 6 ? "Вантажопідйомність" : "Грузоподъемность", campo1.Text);
                 }
                 Assert.Equal("Φορτίο", campo1.Text);
                 Assert.Equal("Εκτύπωση", w.Voce("Stampa_ToolStripMenuItem").Text);
@@ -164,6 +167,12 @@ namespace sprintlabel.Tests
                 Assert.Equal(Color.Black.ToArgb(), w.Ctrl<Panel>("pl_avviso1__Tricolor").BackColor.ToArgb());
                 Assert.Equal(Color.Gray, w.Ctrl<Panel>("pl_avviso1__Rainbow").BackColor);
                 Assert.Equal("Black", w.Ctrl<Label>("lbl_Campo4_1_color").Text);
+
+                // the Algerian layout keeps the rainbow plate, and its rows take the colour too
+                w.Combo("cb_layout").SelectedIndex = 4;
+                Finestra.Rispondi(Finestra.Ok);
+                w.Clic("btn_setColor_Campo2");
+                Assert.Equal(Color.Black.ToArgb(), w.Ctrl<Label>("lbl_Campo2_Rainbow").ForeColor.ToArgb());
             }
         }
 
