@@ -246,7 +246,7 @@ namespace sprintlabel
             "Tricolor 2"});
             this.cb_layout.Name = "cb_layout";
             this.cb_layout.Size = new System.Drawing.Size(160, 25);
-            this.cb_layout.SelectedIndexChanged += new System.EventHandler(this.cb_layout_rainbow_SelectedIndexChanged);
+            this.cb_layout.SelectedIndexChanged += new System.EventHandler(this.cb_layout_SelectedIndexChanged);
             // 
             // cb_lingua
             // 
@@ -298,7 +298,7 @@ namespace sprintlabel
             this.image_grid.TabIndex = 0;
             this.image_grid.TabStop = false;
             this.image_grid.MouseDown += new System.Windows.Forms.MouseEventHandler(this.image_grid_MouseDown);
-            this.image_grid.MouseMove += new System.Windows.Forms.MouseEventHandler(this.image_grid_MouseMove_1);
+            this.image_grid.MouseMove += new System.Windows.Forms.MouseEventHandler(this.image_grid_MouseMove);
             // 
             // label1
             // 
@@ -400,7 +400,7 @@ namespace sprintlabel
             this.txt_Campo1.Name = "txt_Campo1";
             this.txt_Campo1.Size = new System.Drawing.Size(130, 20);
             this.txt_Campo1.TabIndex = 0;
-            this.txt_Campo1.TextChanged += new System.EventHandler(this.txt_Campo1_TextChanged_1);
+            this.txt_Campo1.TextChanged += new System.EventHandler(this.txt_Campo1_TextChanged);
             // 
             // btn_setColor_Campo1
             // 
@@ -410,7 +410,7 @@ namespace sprintlabel
             this.btn_setColor_Campo1.TabIndex = 1;
             this.btn_setColor_Campo1.Text = "Colore";
             this.btn_setColor_Campo1.UseVisualStyleBackColor = true;
-            this.btn_setColor_Campo1.Click += new System.EventHandler(this.btn_setColor_Campo1_Click_1);
+            this.btn_setColor_Campo1.Click += new System.EventHandler(this.btn_setColor_Campo1_Click);
             // 
             // lbl_Campo1_color
             // 
@@ -426,7 +426,7 @@ namespace sprintlabel
             this.txt_Campo1_1.Name = "txt_Campo1_1";
             this.txt_Campo1_1.Size = new System.Drawing.Size(130, 20);
             this.txt_Campo1_1.TabIndex = 3;
-            this.txt_Campo1_1.TextChanged += new System.EventHandler(this.txt_Campo1_1_TextChanged_1);
+            this.txt_Campo1_1.TextChanged += new System.EventHandler(this.txt_Campo1_1_TextChanged);
             // 
             // btn_setColor_Campo1_1
             // 
@@ -436,7 +436,7 @@ namespace sprintlabel
             this.btn_setColor_Campo1_1.TabIndex = 4;
             this.btn_setColor_Campo1_1.Text = "Colore";
             this.btn_setColor_Campo1_1.UseVisualStyleBackColor = true;
-            this.btn_setColor_Campo1_1.Click += new System.EventHandler(this.btn_setColor_Campo1_1_Click_1);
+            this.btn_setColor_Campo1_1.Click += new System.EventHandler(this.btn_setColor_Campo1_1_Click);
             // 
             // lbl_Campo1_1_color
             // 
@@ -452,7 +452,7 @@ namespace sprintlabel
             this.txt_Campo2.Name = "txt_Campo2";
             this.txt_Campo2.Size = new System.Drawing.Size(130, 20);
             this.txt_Campo2.TabIndex = 6;
-            this.txt_Campo2.TextChanged += new System.EventHandler(this.txt_Campo2_TextChanged_1);
+            this.txt_Campo2.TextChanged += new System.EventHandler(this.txt_Campo2_TextChanged);
             // 
             // btn_setColor_Campo2
             // 
@@ -462,7 +462,7 @@ namespace sprintlabel
             this.btn_setColor_Campo2.TabIndex = 7;
             this.btn_setColor_Campo2.Text = "Colore";
             this.btn_setColor_Campo2.UseVisualStyleBackColor = true;
-            this.btn_setColor_Campo2.Click += new System.EventHandler(this.btn_setColor_Campo2_Click_1);
+            this.btn_setColor_Campo2.Click += new System.EventHandler(this.btn_setColor_Campo2_Click);
             // 
             // lbl_Campo2_color
             // 
@@ -478,7 +478,7 @@ namespace sprintlabel
             this.txt_Campo2_1.Name = "txt_Campo2_1";
             this.txt_Campo2_1.Size = new System.Drawing.Size(130, 20);
             this.txt_Campo2_1.TabIndex = 9;
-            this.txt_Campo2_1.TextChanged += new System.EventHandler(this.txt_Campo2_1_TextChanged_1);
+            this.txt_Campo2_1.TextChanged += new System.EventHandler(this.txt_Campo2_1_TextChanged);
             // 
             // btn_setColor_Campo2_1
             // 
@@ -488,7 +488,7 @@ namespace sprintlabel
             this.btn_setColor_Campo2_1.TabIndex = 10;
             this.btn_setColor_Campo2_1.Text = "Colore";
             this.btn_setColor_Campo2_1.UseVisualStyleBackColor = true;
-            this.btn_setColor_Campo2_1.Click += new System.EventHandler(this.btn_setColor_Campo2_1_Click_1);
+            this.btn_setColor_Campo2_1.Click += new System.EventHandler(this.btn_setColor_Campo2_1_Click);
             // 
             // lbl_Campo2_1_color
             // 
@@ -504,7 +504,7 @@ namespace sprintlabel
             this.txt_Campo3.Name = "txt_Campo3";
             this.txt_Campo3.Size = new System.Drawing.Size(130, 20);
             this.txt_Campo3.TabIndex = 12;
-            this.txt_Campo3.TextChanged += new System.EventHandler(this.txt_Campo3_TextChanged_1);
+            this.txt_Campo3.TextChanged += new System.EventHandler(this.txt_Campo3_TextChanged);
             // 
             // btn_setColor_Campo3
             // 
@@ -514,7 +514,7 @@ namespace sprintlabel
             this.btn_setColor_Campo3.TabIndex = 13;
             this.btn_setColor_Campo3.Text = "Colore";
             this.btn_setColor_Campo3.UseVisualStyleBackColor = true;
-            this.btn_setColor_Campo3.Click += new System.EventHandler(this.btn_setColor_Campo3_Click_1);
+            this.btn_setColor_Campo3.Click += new System.EventHandler(this.btn_setColor_Campo3_Click);
             // 
             // lbl_Campo3_color
             // 
@@ -530,7 +530,7 @@ namespace sprintlabel
             this.txt_Campo3_1.Name = "txt_Campo3_1";
             this.txt_Campo3_1.Size = new System.Drawing.Size(130, 20);
             this.txt_Campo3_1.TabIndex = 15;
-            this.txt_Campo3_1.TextChanged += new System.EventHandler(this.txt_Campo3_1_TextChanged_1);
+            this.txt_Campo3_1.TextChanged += new System.EventHandler(this.txt_Campo3_1_TextChanged);
             // 
             // txt_Campo4
             // 
@@ -548,7 +548,7 @@ namespace sprintlabel
             this.btn_setColor_Campo4.TabIndex = 17;
             this.btn_setColor_Campo4.Text = "Colore";
             this.btn_setColor_Campo4.UseVisualStyleBackColor = true;
-            this.btn_setColor_Campo4.Click += new System.EventHandler(this.btn_setColor_Campo4_Click_1);
+            this.btn_setColor_Campo4.Click += new System.EventHandler(this.btn_setColor_Campo4_Click);
             // 
             // lbl_Campo4_color
             // 
@@ -566,7 +566,7 @@ namespace sprintlabel
             this.btn_setColor_Campo4_1.TabIndex = 19;
             this.btn_setColor_Campo4_1.Text = "Colore";
             this.btn_setColor_Campo4_1.UseVisualStyleBackColor = true;
-            this.btn_setColor_Campo4_1.Click += new System.EventHandler(this.btn_setColor_Campo4_1_Click_1);
+            this.btn_setColor_Campo4_1.Click += new System.EventHandler(this.btn_setColor_Campo4_1_Click);
             // 
             // lbl_Campo4_1_color
             // 
@@ -866,7 +866,7 @@ namespace sprintlabel
             this.lbl_Campo1_1_Rainbow.Size = new System.Drawing.Size(175, 75);
             this.lbl_Campo1_1_Rainbow.TabIndex = 5;
             this.lbl_Campo1_1_Rainbow.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lbl_Campo1_1_Rainbow.TextChanged += new System.EventHandler(this.lbl_Campo1_1_Rainbow_TextChanged_1);
+            this.lbl_Campo1_1_Rainbow.TextChanged += new System.EventHandler(this.lbl_Campo1_1_Rainbow_TextChanged);
             // 
             // pl_Kg
             // 
@@ -980,7 +980,7 @@ namespace sprintlabel
             this.txt_Campo1_Tricolor.Name = "txt_Campo1_Tricolor";
             this.txt_Campo1_Tricolor.Size = new System.Drawing.Size(480, 56);
             this.txt_Campo1_Tricolor.TabIndex = 1;
-            this.txt_Campo1_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo1_TextChanged);
+            this.txt_Campo1_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo1_Tricolor_TextChanged);
             // 
             // txt_Campo1_1_Tricolor
             // 
@@ -993,7 +993,7 @@ namespace sprintlabel
             this.txt_Campo1_1_Tricolor.Size = new System.Drawing.Size(190, 56);
             this.txt_Campo1_1_Tricolor.TabIndex = 2;
             this.txt_Campo1_1_Tricolor.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_Campo1_1_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo1_1_TextChanged);
+            this.txt_Campo1_1_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo1_1_Tricolor_TextChanged);
             // 
             // txt_Campo2_Tricolor
             // 
@@ -1005,7 +1005,7 @@ namespace sprintlabel
             this.txt_Campo2_Tricolor.Name = "txt_Campo2_Tricolor";
             this.txt_Campo2_Tricolor.Size = new System.Drawing.Size(480, 56);
             this.txt_Campo2_Tricolor.TabIndex = 3;
-            this.txt_Campo2_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo2_TextChanged);
+            this.txt_Campo2_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo2_Tricolor_TextChanged);
             // 
             // txt_Campo2_1_Tricolor
             // 
@@ -1018,7 +1018,7 @@ namespace sprintlabel
             this.txt_Campo2_1_Tricolor.Size = new System.Drawing.Size(190, 56);
             this.txt_Campo2_1_Tricolor.TabIndex = 4;
             this.txt_Campo2_1_Tricolor.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_Campo2_1_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo2_1_TextChanged);
+            this.txt_Campo2_1_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo2_1_Tricolor_TextChanged);
             // 
             // txt_Campo3_Tricolor
             // 
@@ -1030,7 +1030,7 @@ namespace sprintlabel
             this.txt_Campo3_Tricolor.Name = "txt_Campo3_Tricolor";
             this.txt_Campo3_Tricolor.Size = new System.Drawing.Size(480, 56);
             this.txt_Campo3_Tricolor.TabIndex = 5;
-            this.txt_Campo3_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo3_TextChanged);
+            this.txt_Campo3_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo3_Tricolor_TextChanged);
             // 
             // txt_Campo3_1_Tricolor
             // 
@@ -1062,7 +1062,7 @@ namespace sprintlabel
             this.txt_Campo4_Tricolor.Size = new System.Drawing.Size(778, 22);
             this.txt_Campo4_Tricolor.TabIndex = 0;
             this.txt_Campo4_Tricolor.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_Campo4_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo4_Rainbow_TextChanged);
+            this.txt_Campo4_Tricolor.TextChanged += new System.EventHandler(this.txt_Campo4_Tricolor_TextChanged);
             // 
             // panel_Tricolor2
             // 
@@ -1100,7 +1100,7 @@ namespace sprintlabel
             this.txt_Campo1_Tricolor2.Name = "txt_Campo1_Tricolor2";
             this.txt_Campo1_Tricolor2.Size = new System.Drawing.Size(420, 56);
             this.txt_Campo1_Tricolor2.TabIndex = 1;
-            this.txt_Campo1_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo1_TextChanged);
+            this.txt_Campo1_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo1_Tricolor_TextChanged);
             // 
             // txt_Campo1_1_Tricolor2
             // 
@@ -1113,7 +1113,7 @@ namespace sprintlabel
             this.txt_Campo1_1_Tricolor2.Size = new System.Drawing.Size(250, 56);
             this.txt_Campo1_1_Tricolor2.TabIndex = 2;
             this.txt_Campo1_1_Tricolor2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_Campo1_1_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo1_1_TextChanged);
+            this.txt_Campo1_1_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo1_1_Tricolor_TextChanged);
             // 
             // txt_Campo2_Tricolor2
             // 
@@ -1125,7 +1125,7 @@ namespace sprintlabel
             this.txt_Campo2_Tricolor2.Name = "txt_Campo2_Tricolor2";
             this.txt_Campo2_Tricolor2.Size = new System.Drawing.Size(420, 56);
             this.txt_Campo2_Tricolor2.TabIndex = 3;
-            this.txt_Campo2_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo2_TextChanged);
+            this.txt_Campo2_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo2_Tricolor_TextChanged);
             // 
             // txt_Campo2_1_Tricolor2
             // 
@@ -1138,7 +1138,7 @@ namespace sprintlabel
             this.txt_Campo2_1_Tricolor2.Size = new System.Drawing.Size(250, 56);
             this.txt_Campo2_1_Tricolor2.TabIndex = 4;
             this.txt_Campo2_1_Tricolor2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_Campo2_1_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo2_1_TextChanged);
+            this.txt_Campo2_1_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo2_1_Tricolor_TextChanged);
             // 
             // txt_Campo3_Tricolor2
             // 
@@ -1150,7 +1150,7 @@ namespace sprintlabel
             this.txt_Campo3_Tricolor2.Name = "txt_Campo3_Tricolor2";
             this.txt_Campo3_Tricolor2.Size = new System.Drawing.Size(420, 56);
             this.txt_Campo3_Tricolor2.TabIndex = 5;
-            this.txt_Campo3_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo3_TextChanged);
+            this.txt_Campo3_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo3_Tricolor_TextChanged);
             // 
             // txt_Campo3_1_Tricolor2
             // 
@@ -1182,7 +1182,7 @@ namespace sprintlabel
             this.txt_Campo4_Tricolor2.Size = new System.Drawing.Size(778, 22);
             this.txt_Campo4_Tricolor2.TabIndex = 0;
             this.txt_Campo4_Tricolor2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_Campo4_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo4_Rainbow_TextChanged);
+            this.txt_Campo4_Tricolor2.TextChanged += new System.EventHandler(this.txt_Campo4_Tricolor_TextChanged);
             // 
             // cb_layout2
             // 

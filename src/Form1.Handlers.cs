@@ -262,7 +262,7 @@ namespace sprintlabel
         }
 
 
-        private void txt_Campo1_TextChanged(object sender, EventArgs e)
+        private void txt_Campo1_Tricolor_TextChanged(object sender, EventArgs e)
         {
 
             if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 ||
@@ -275,7 +275,7 @@ namespace sprintlabel
 
         }
 
-        private void txt_Campo1_1_TextChanged(object sender, EventArgs e)
+        private void txt_Campo1_1_Tricolor_TextChanged(object sender, EventArgs e)
         {
             if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2
                 || cb_layout.SelectedIndex == 3)
@@ -285,7 +285,7 @@ namespace sprintlabel
             if (cb_layout.SelectedIndex == 6)
                 txt_Campo1_1.Text = txt_Campo1_1_Tricolor2.Text;
         }
-        private void txt_Campo2_TextChanged(object sender, EventArgs e)
+        private void txt_Campo2_Tricolor_TextChanged(object sender, EventArgs e)
         {
             if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2
                 || cb_layout.SelectedIndex == 3)
@@ -295,7 +295,7 @@ namespace sprintlabel
             if (cb_layout.SelectedIndex == 6)
                 txt_Campo2.Text = txt_Campo2_Tricolor2.Text;
         }
-        private void txt_Campo2_1_TextChanged(object sender, EventArgs e)
+        private void txt_Campo2_1_Tricolor_TextChanged(object sender, EventArgs e)
         {
             if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2
                 || cb_layout.SelectedIndex == 3)
@@ -305,7 +305,7 @@ namespace sprintlabel
             if (cb_layout.SelectedIndex == 6)
                 txt_Campo2_1.Text = txt_Campo2_1_Tricolor2.Text;
         }
-        private void txt_Campo3_TextChanged(object sender, EventArgs e)
+        private void txt_Campo3_Tricolor_TextChanged(object sender, EventArgs e)
         {
             if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2
                 || cb_layout.SelectedIndex == 3)
@@ -315,7 +315,7 @@ namespace sprintlabel
             if (cb_layout.SelectedIndex == 6)
                 txt_Campo3.Text = txt_Campo3_Tricolor2.Text;
         }
-        private void txt_Campo4_Rainbow_TextChanged(object sender, EventArgs e)
+        private void txt_Campo4_Tricolor_TextChanged(object sender, EventArgs e)
         {
             if (cb_layout.SelectedIndex == 0 || cb_layout.SelectedIndex == 1 || cb_layout.SelectedIndex == 2
                 || cb_layout.SelectedIndex == 3)
@@ -393,7 +393,7 @@ namespace sprintlabel
 
         }
         
-        private void cb_layout_rainbow_SelectedIndexChanged(object sender, EventArgs e)
+        private void cb_layout_SelectedIndexChanged(object sender, EventArgs e)
         {
             Font font10p5 = new Font("Arial Narrow", 60, FontStyle.Bold);
 
@@ -554,7 +554,7 @@ namespace sprintlabel
             }
             // Refit the five rows to their boxes in the layout's font.
             lbl_Campo1_Rainbow_TextChanged(this, EventArgs.Empty);
-            lbl_Campo1_1_Rainbow_TextChanged_1(this, EventArgs.Empty);
+            lbl_Campo1_1_Rainbow_TextChanged(this, EventArgs.Empty);
             lbl_Campo2_Rainbow_TextChanged(this, EventArgs.Empty);
             lbl_Campo2_1_Rainbow_TextChanged(this, EventArgs.Empty);
             lbl_Campo3_Rainbow_TextChanged(this, EventArgs.Empty);
@@ -648,7 +648,7 @@ namespace sprintlabel
  //COLORI
  ////
        
-        private void btn_setColor_Campo1_Click_1(object sender, EventArgs e)
+        private void btn_setColor_Campo1_Click(object sender, EventArgs e)
         {                     
 
             ColorDialog cd = new ColorDialog();
@@ -666,7 +666,7 @@ namespace sprintlabel
             }            
         }
 
-        private void btn_setColor_Campo1_1_Click_1(object sender, EventArgs e)
+        private void btn_setColor_Campo1_1_Click(object sender, EventArgs e)
         {            
             ColorDialog cd = new ColorDialog();
            
@@ -682,7 +682,7 @@ namespace sprintlabel
             }
         }
 
-        private void btn_setColor_Campo2_Click_1(object sender, EventArgs e)
+        private void btn_setColor_Campo2_Click(object sender, EventArgs e)
         {           
             ColorDialog cd = new ColorDialog();
 
@@ -698,7 +698,7 @@ namespace sprintlabel
             }
         }
 
-        private void btn_setColor_Campo2_1_Click_1(object sender, EventArgs e)
+        private void btn_setColor_Campo2_1_Click(object sender, EventArgs e)
         {
             ColorDialog cd = new ColorDialog();
 
@@ -714,7 +714,7 @@ namespace sprintlabel
             }
         }
 
-        private void btn_setColor_Campo3_Click_1(object sender, EventArgs e)
+        private void btn_setColor_Campo3_Click(object sender, EventArgs e)
         {
             ColorDialog cd = new ColorDialog();
 
@@ -730,7 +730,7 @@ namespace sprintlabel
             }
         }
 
-        private void btn_setColor_Campo4_Click_1(object sender, EventArgs e)
+        private void btn_setColor_Campo4_Click(object sender, EventArgs e)
         {
             ColorDialog cd = new ColorDialog();
 
@@ -745,7 +745,7 @@ namespace sprintlabel
                 lbl_Campo4_color.Text = cd.Color.Name;
             }
         }
-        private void btn_setColor_Campo4_1_Click_1(object sender, EventArgs e)
+        private void btn_setColor_Campo4_1_Click(object sender, EventArgs e)
         {
             ColorDialog cd = new ColorDialog();
 
@@ -778,7 +778,7 @@ namespace sprintlabel
             MouseDownLocation = e.Location;
         }
 
-        private void image_grid_MouseMove_1(object sender, MouseEventArgs e)
+        private void image_grid_MouseMove(object sender, MouseEventArgs e)
 
         {
 
@@ -805,7 +805,7 @@ namespace sprintlabel
 
         ////////////
 
-        private void txt_Campo1_TextChanged_1(object sender, EventArgs e)
+        private void txt_Campo1_TextChanged(object sender, EventArgs e)
         {
 
             lbl_Campo1_Rainbow.Text = txt_Campo1.Text;
@@ -814,7 +814,7 @@ namespace sprintlabel
             
         }
 
-        private void txt_Campo1_1_TextChanged_1(object sender, EventArgs e)
+        private void txt_Campo1_1_TextChanged(object sender, EventArgs e)
 
         {
 
@@ -824,7 +824,7 @@ namespace sprintlabel
 
         }
 
-        private void txt_Campo2_TextChanged_1(object sender, EventArgs e)
+        private void txt_Campo2_TextChanged(object sender, EventArgs e)
 
         {
 
@@ -834,7 +834,7 @@ namespace sprintlabel
 
         }
 
-        private void txt_Campo2_1_TextChanged_1(object sender, EventArgs e)
+        private void txt_Campo2_1_TextChanged(object sender, EventArgs e)
 
         {
 
@@ -844,7 +844,7 @@ namespace sprintlabel
 
         }
 
-        private void txt_Campo3_TextChanged_1(object sender, EventArgs e)
+        private void txt_Campo3_TextChanged(object sender, EventArgs e)
 
         {
 
@@ -854,7 +854,7 @@ namespace sprintlabel
             
         }
 
-        private void txt_Campo3_1_TextChanged_1(object sender, EventArgs e)
+        private void txt_Campo3_1_TextChanged(object sender, EventArgs e)
         {     
             
             txt_Campo3_1_Tricolor.Text = txt_Campo3_1.Text;

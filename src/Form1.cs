@@ -125,7 +125,7 @@ namespace sprintlabel
 		/// Applies the same font fit to the label for the first value field. The value digits are
 		/// sized to the box just like the captions.
 		/// </summary>
-		private void lbl_Campo1_1_Rainbow_TextChanged_1(object sender, EventArgs e) {
+		private void lbl_Campo1_1_Rainbow_TextChanged(object sender, EventArgs e) {
 			 // Empty text is skipped, so clearing the value leaves the last font in place.
 			 if ( lbl_Campo1_1_Rainbow.Text != String.Empty) {  
 			 	
