@@ -33,19 +33,13 @@ namespace sprintlabel
 
                 {
 
-                    string stringaCtrl1 = nomeCtrl[i];
-
                     string stringaCtrl;
-
-                    string stCtrl;
 
                     Control[] oggettoCtrl;   //un vettore che può contenere tutti i controlli con lo stesso nome, qui è un solo elemento
 
                     Type tipo;
 
-                    stringaCtrl = stringaCtrl1.Split('#')[0]; //divide le stringhe e prende il primo valore che è il nome del controllo
-
-                    stCtrl = stringaCtrl.Substring(0, 3); //prende le prime tre lettere che comprende il tipo del controllo
+                    stringaCtrl = nomeCtrl[i].Split('#')[0]; //divide le stringhe e prende il primo valore che è il nome del controllo
 
                     oggettoCtrl = this.Controls.Find(stringaCtrl, true);   // il controllo nome con la sua stringa
 
@@ -141,7 +135,6 @@ namespace sprintlabel
                 if (!File.Exists(path))
                 {
                    Directory.CreateDirectory(path);
-                  string pathString = System.IO.Path.GetRandomFileName();  
                 }
 
                 pl_logoRainbow.BackgroundImage.Save(path + nome_fileP + ".Jpeg", ImageFormat.Jpeg);
@@ -395,13 +388,11 @@ namespace sprintlabel
         
         private void cb_layout_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Font font10p5 = new Font("Arial Narrow", 60, FontStyle.Bold);
+            Font fontCenturyGothic = new Font("Century Gothic", 57, FontStyle.Bold);
 
-            Font font10p0 = new Font("Century Gothic", 57, FontStyle.Bold);
+            Font fontStencil = new Font("Stencil", 57, FontStyle.Regular);
 
-            Font font7p0Stencil = new Font("Stencil", 57, FontStyle.Regular);
-
-            Font font7p0Algerian = new Font("Algerian", 53, FontStyle.Bold);
+            Font fontAlgerian = new Font("Algerian", 53, FontStyle.Bold);
 
 
             if (cb_layout.SelectedIndex == 0)
@@ -409,11 +400,11 @@ namespace sprintlabel
             {
                 Layout_rainbow();
 
-                lbl_Campo1_Rainbow.Font = font10p0;
-                lbl_Campo1_1_Rainbow.Font = font10p0;
-                lbl_Campo2_Rainbow.Font = font10p0;
-                lbl_Campo2_1_Rainbow.Font = font10p0;
-                lbl_Campo3_Rainbow.Font = font10p0;
+                lbl_Campo1_Rainbow.Font = fontCenturyGothic;
+                lbl_Campo1_1_Rainbow.Font = fontCenturyGothic;
+                lbl_Campo2_Rainbow.Font = fontCenturyGothic;
+                lbl_Campo2_1_Rainbow.Font = fontCenturyGothic;
+                lbl_Campo3_Rainbow.Font = fontCenturyGothic;
                 lbl_Campo1_Rainbow.ForeColor = Color.Black;
                 lbl_Campo1_1_Rainbow.ForeColor = Color.Black;
                 lbl_Campo2_Rainbow.ForeColor = Color.Black;
@@ -441,11 +432,11 @@ namespace sprintlabel
             {
                 Layout_rainbow();
 
-                lbl_Campo1_Rainbow.Font = font7p0Stencil;
-                lbl_Campo1_1_Rainbow.Font = font7p0Stencil;
-                lbl_Campo2_Rainbow.Font = font7p0Stencil;
-                lbl_Campo2_1_Rainbow.Font = font7p0Stencil;
-                lbl_Campo3_Rainbow.Font = font7p0Stencil;
+                lbl_Campo1_Rainbow.Font = fontStencil;
+                lbl_Campo1_1_Rainbow.Font = fontStencil;
+                lbl_Campo2_Rainbow.Font = fontStencil;
+                lbl_Campo2_1_Rainbow.Font = fontStencil;
+                lbl_Campo3_Rainbow.Font = fontStencil;
                 lbl_Campo1_Rainbow.ForeColor = Color.DodgerBlue;
                 lbl_Campo1_1_Rainbow.ForeColor = Color.Black;
                 lbl_Campo2_Rainbow.ForeColor = Color.DodgerBlue;
@@ -472,11 +463,11 @@ namespace sprintlabel
             if (cb_layout.SelectedIndex == 2)
             {
                 Layout_rainbow();
-                lbl_Campo1_Rainbow.Font = font10p0;
-                lbl_Campo1_1_Rainbow.Font = font10p0;
-                lbl_Campo2_Rainbow.Font = font10p0;
-                lbl_Campo2_1_Rainbow.Font = font10p0;
-                lbl_Campo3_Rainbow.Font = font10p0;
+                lbl_Campo1_Rainbow.Font = fontCenturyGothic;
+                lbl_Campo1_1_Rainbow.Font = fontCenturyGothic;
+                lbl_Campo2_Rainbow.Font = fontCenturyGothic;
+                lbl_Campo2_1_Rainbow.Font = fontCenturyGothic;
+                lbl_Campo3_Rainbow.Font = fontCenturyGothic;
                 lbl_Campo1_Rainbow.ForeColor = Color.DodgerBlue;
                 lbl_Campo1_1_Rainbow.ForeColor = Color.Black;
                 lbl_Campo2_Rainbow.ForeColor = Color.LimeGreen;
@@ -524,11 +515,11 @@ namespace sprintlabel
             {
                 Layout_rainbow();
 
-                lbl_Campo1_Rainbow.Font = font7p0Algerian;
-                lbl_Campo1_1_Rainbow.Font = font7p0Algerian;
-                lbl_Campo2_Rainbow.Font = font7p0Algerian;
-                lbl_Campo2_1_Rainbow.Font = font7p0Algerian;
-                lbl_Campo3_Rainbow.Font = font7p0Algerian;
+                lbl_Campo1_Rainbow.Font = fontAlgerian;
+                lbl_Campo1_1_Rainbow.Font = fontAlgerian;
+                lbl_Campo2_Rainbow.Font = fontAlgerian;
+                lbl_Campo2_1_Rainbow.Font = fontAlgerian;
+                lbl_Campo3_Rainbow.Font = fontAlgerian;
                 lbl_Campo1_Rainbow.ForeColor = Color.DarkRed;
                 lbl_Campo1_1_Rainbow.ForeColor = Color.Black;
                 lbl_Campo2_Rainbow.ForeColor = Color.DarkRed;
